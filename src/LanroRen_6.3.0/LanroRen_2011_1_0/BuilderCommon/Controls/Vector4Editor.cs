@@ -6,7 +6,7 @@ using CustomControls;
 
 namespace LanroRen
 {
-    // Four spinners; a user's change in any of them calls the value changed callback.
+    // Four labelled spinners; a user's change in any of them calls the value changed callback.
     public class hkVector4Editor : UserControl
     {
         private readonly hkSpinnerControl[] m_spinners = new hkSpinnerControl[4];
@@ -24,12 +24,12 @@ namespace LanroRen
             {
                 Label label = new Label();
                 label.AutoSize = true;
-                label.Location = new Point(5 + i * 88, 17);
+                label.Location = new Point(i * 88, 2);
                 label.Text = names[i];
                 m_spinners[i] = new hkSpinnerControl();
                 m_spinners[i].Name = names[i];
-                m_spinners[i].Location = new Point(label.Right, 14);
-                m_spinners[i].Size = new Size(70, 20);
+                m_spinners[i].Location = new Point(i * 88, 18);
+                m_spinners[i].Size = new Size(80, 20);
                 m_spinners[i].ValueChanged += delegate
                 {
                     if (!m_populating && m_valueChangedCallback != null)
