@@ -283,12 +283,12 @@ namespace LanroRen
 
         static decimal FloatToDecimal(float f)
         {
-            if (f < -7.9228163E+28f)
+            if (f < (float)decimal.MinValue)
             {
                 return decimal.MinValue;
             }
 
-            if (f > 7.9228163E+28f)
+            if (f > (float)decimal.MaxValue)
             {
                 return decimal.MaxValue;
             }
