@@ -295,8 +295,7 @@ namespace LanroRen
 
             try
             {
-                decimal value = (decimal)f;
-                return value;
+                return (decimal)f;
             }
             catch
             {
@@ -321,8 +320,7 @@ namespace LanroRen
 
             try
             {
-                float value = (float)d;
-                return value;
+                return (float)d;
             }
             catch
             {
@@ -337,8 +335,7 @@ namespace LanroRen
         {
             try
             {
-                sbyte value = (sbyte)d;
-                return value;
+                return (sbyte)d;
             }
             catch
             {
@@ -350,8 +347,7 @@ namespace LanroRen
         {
             try
             {
-                short value = (short)d;
-                return value;
+                return (short)d;
             }
             catch
             {
@@ -363,8 +359,7 @@ namespace LanroRen
         {
             try
             {
-                int value = (int)d;
-                return value;
+                return (int)d;
             }
             catch
             {
